@@ -1,0 +1,4 @@
+namespace TELTATRO.CommonInterfacesKit {
+	// Define the delegate type:
+	public delegate void FSCommandEventHandler(object sender, FSCommandEventArgs e);
+}

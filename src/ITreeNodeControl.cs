@@ -1,0 +1,14 @@
+namespace TELTATRO.CommonInterfacesKit
+{
+    /// <summary>
+    /// Edit, show or remove a tree node.
+    /// </summary>
+    public interface ITreeNodeControl
+    {
+        void BeginEdit();
+
+        void EnsureVisible();
+
+        void Remove();
+    }
+}

@@ -24,13 +24,17 @@ namespace TELTATRO.CoreKit
     {
         const string AppScheme = "app:";
 
+        /// <summary>
+        /// The full path when the location is absolute, else the relative path as given.
+        /// </summary>
         readonly string _path;
 
         public Url(string url)
         {
-            _path = url.StartsWith(AppScheme, StringComparison.OrdinalIgnoreCase)
+            string path = url.StartsWith(AppScheme, StringComparison.OrdinalIgnoreCase)
                 ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, url.Substring(AppScheme.Length))
                 : url;
+            _path = Path.IsPathRooted(path) ? Path.GetFullPath(path) : path;
         }
 
         /// <summary>
@@ -53,7 +57,7 @@ namespace TELTATRO.CoreKit
 
         public string ToFileSystemPath()
         {
-            return Path.IsPathRooted(_path) ? Path.GetFullPath(_path) : _path;
+            return _path;
         }
 
         public override bool Equals(object obj)

@@ -719,8 +719,8 @@ namespace TELTATRO.CommonInterfacesKit
         public static object TryLoadLingoTranslationController(IUrl lingoProject, IFlareProject proj)
         {
             // The project type is resolved at runtime so the constructor can be matched on it. If
-            // the assembly is missing, this is null and the lookup fails, so the result is null.
-            Type flareProjectType = LoadType(
+            // the assembly is missing or broken, this is null and the lookup fails, so the result is null.
+            Type flareProjectType = TryLoadType(
                 new Url("app:TELTATRO.CatapultProjectKit.dll"),
                 "TELTATRO.CatapultProjectKit.CatapultProject");
 

@@ -106,6 +106,32 @@ namespace TELTATRO.CommonInterfacesKit.Tests
             Assert.Null(ComponentLoader.TryLoadSwfScanner(null));
             Assert.Null(ComponentLoader.TryLoadType(broken, "TELTATRO.BrokenKit.Any"));
             Assert.Throws<BadImageFormatException>(() => ComponentLoader.LoadType(broken, "TELTATRO.BrokenKit.Any"));
+            Assert.Equal("null", LoadTranslationControllerWithABrokenProjectKit());
+        }
+
+        /// <summary>
+        /// Runs the translation controller's loader in a new domain whose application folder holds
+        /// these tests' assemblies and a TELTATRO.CatapultProjectKit.dll that is no assembly.
+        /// </summary>
+        static string LoadTranslationControllerWithABrokenProjectKit()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            foreach (var file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            File.WriteAllText(Path.Combine(folder, "TELTATRO.CatapultProjectKit.dll"), "not an assembly");
+            var domain = AppDomain.CreateDomain("BrokenProjectKit", null, new AppDomainSetup { ApplicationBase = folder });
+            try
+            {
+                domain.DoCallBack(() => AppDomain.CurrentDomain.SetData("result",
+                    ComponentLoader.TryLoadLingoTranslationController(new Url("app:manual.lingo"), null)?.ToString() ?? "null"));
+                return (string)domain.GetData("result");
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]
